@@ -1,0 +1,8 @@
+namespace Ixtetor.Vcp.FermionXTheme.Management.Localization;
+
+/// <summary>
+/// Empty marker type that only identifies the localization resource.
+/// </summary>
+public class FermionXThemeManagementResource
+{
+}
