@@ -1,0 +1,6 @@
+// Stand-in for Ixtetor.Vcp's validation resource.
+namespace Ixtetor.Vcp.Validation.Localization;
+
+public class VcpValidationResource
+{
+}
