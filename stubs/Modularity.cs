@@ -1,9 +1,11 @@
 // Stand-in for Ixtetor.Vcp's modules and the host that starts one.
 namespace Ixtetor.Vcp.Modularity;
 
-public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
+public class DependsOnAttribute : Attribute
 {
-    public Type[] DependedTypes { get; } = dependedTypes;
+    public DependsOnAttribute(params Type[] dependedTypes)
+    {
+    }
 }
 
 public class ServiceConfigurationContext : Dictionary<Type, object>
